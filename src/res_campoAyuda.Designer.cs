@@ -1,6 +1,22 @@
 namespace Resources {
     public partial class res_campoAyuda {
         
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        private static global::System.Globalization.CultureInfo resourceCulture;
+        
+        /// <summary>
+        ///   Returns the cached ResourceManager instance used by this class.
+        /// </summary>
+        public static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("Resources.res_campoAyuda", typeof(res_campoAyuda).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+        
         /// <summary>
         ///   Looks up a localized string similar to Nombre corto del tercero .
         /// </summary>
